@@ -18,6 +18,12 @@ namespace interface_digicode
 
     static class Program
     {
+        [System.STAThread]
+        static void Main()
+        {
+            System.Windows.Forms.Application.EnableVisualStyles();
+            System.Windows.Forms.Application.Run(new Form1());
+        }
     }
 
     public class Salleinfo : System.Windows.Forms.Form
