@@ -37,7 +37,7 @@ namespace interface_digicode
         /// </summary>
         public static Bati.List[] tablist;
         public static int nbListe;
-        public static int nb_errr;
+        public static int nb_err;
 
         /// <summary>
         /// This is a value type, so set fields through tablist[i], because changing a copied
