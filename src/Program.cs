@@ -35,7 +35,7 @@ namespace interface_digicode
         /// <summary>
         /// Stays null until some code assigns an array, and being static it is the only copy.
         /// </summary>
-        public static Bati.List[] tablist;
+        public static List[] tablist;
         public static int nbListe;
         public static int nb_err;
 
